@@ -6,6 +6,18 @@ namespace Net.Galtevel.Android.Banner
     /// <summary>
     /// <para>广告通知监听器  </para>
     /// </summary>
+	[Register ("net/galtevel/android/banner/AdViewListener", "", "Net.Galtevel.Android.Banner.IAdViewListenerInvoker")]
+	public interface IAdViewListener : IJavaObject, IDisposable {
+		[Register ("onFailedToReceivedAd", "(Lnet/galtevel/android/banner/AdView;)V", "GetOnFailedToReceivedAd_Lnet_galtevel_android_banner_AdView_Handler:Net.Galtevel.Android.Banner.IAdViewListenerInvoker, YouLibrary")]
+		void OnFailedToReceivedAd (global::Net.Galtevel.Android.Banner.AdView p0);
+
+		[Register ("onReceivedAd", "(Lnet/galtevel/android/banner/AdView;)V", "GetOnReceivedAd_Lnet_galtevel_android_banner_AdView_Handler:Net.Galtevel.Android.Banner.IAdViewListenerInvoker, YouLibrary")]
+		void OnReceivedAd (global::Net.Galtevel.Android.Banner.AdView p0);
+
+		[Register ("onSwitchedAd", "(Lnet/galtevel/android/banner/AdView;)V", "GetOnSwitchedAd_Lnet_galtevel_android_banner_AdView_Handler:Net.Galtevel.Android.Banner.IAdViewListenerInvoker, YouLibrary")]
+		void OnSwitchedAd (global::Net.Galtevel.Android.Banner.AdView p0);
+	}
+
     [global::Android.Runtime.Register("net/galtevel/android/banner/AdViewListener", DoNotGenerateAcw=true)]
 	
 	internal class IAdViewListenerInvoker : global::Java.Lang.Object, global::Net.Galtevel.Android.Banner.IAdViewListener {

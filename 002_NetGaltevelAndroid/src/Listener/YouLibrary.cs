@@ -22,6 +22,10 @@ namespace Net.Galtevel.Android.Listener
 
 namespace Net.Galtevel.Android.Offers
 {
+	[Register ("net/galtevel/android/offers/OffersWallDialogListener", DoNotGenerateAcw=true)]
+	public interface IOffersWallDialogListener : IJavaObject, IDisposable {
+	}
+
 	/// <summary>
 	/// The first Register argument must be the exact Java interface path with slashes. The third
 	/// argument must name an existing invoker class; without it, Java objects handed back to C#

@@ -1,0 +1,46 @@
+// Stand-in for Android's android.app.Activity, android.util.Log and org.json.JSONObject: only the
+// members the project calls. Log writes "E/tag: message" lines to standard output, the logcat here.
+using System;
+using Android.Runtime;
+
+namespace Android.App
+{
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public class Activity : Android.Content.Context
+	{
+		public Activity ()
+		{
+		}
+
+		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Util
+{
+	public static class Log
+	{
+		public static int Error (string tag, string msg) => Write ('E', tag, msg);
+		public static int Info (string tag, string msg) => Write ('I', tag, msg);
+
+		static int Write (char priority, string tag, string msg)
+		{
+			string line = priority + "/" + tag + ": " + msg;
+			Console.Out.WriteLine (line);
+			return line.Length;
+		}
+	}
+}
+
+namespace Org.Json
+{
+	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
+	public class JSONObject : Java.Lang.Object
+	{
+		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

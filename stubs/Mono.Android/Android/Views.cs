@@ -1,0 +1,104 @@
+// Stand-in for Android's views and widgets: plain managed peers, with only the members the project calls.
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.Views
+{
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public class View : Java.Lang.Object
+	{
+		public View (Context context)
+		{
+			Context = context;
+		}
+
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public Context Context { get; }
+
+		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
+		public interface IOnClickListener : IJavaObject
+		{
+			void OnClick (View v);
+		}
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public class ViewGroup : View
+	{
+		public ViewGroup (Context context) : base (context)
+		{
+		}
+
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Widget
+{
+	using Android.Views;
+
+	[Register ("android/widget/RelativeLayout", DoNotGenerateAcw = true)]
+	public class RelativeLayout : ViewGroup
+	{
+		public RelativeLayout (Context context) : base (context)
+		{
+		}
+
+		protected RelativeLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
+	public class ImageView : View
+	{
+		public ImageView (Context context) : base (context)
+		{
+		}
+
+		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/widget/ImageButton", DoNotGenerateAcw = true)]
+	public class ImageButton : ImageView
+	{
+		public ImageButton (Context context) : base (context)
+		{
+		}
+
+		protected ImageButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
+	public class TextView : View
+	{
+		public TextView (Context context) : base (context)
+		{
+		}
+
+		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
+	public sealed class Bitmap : Java.Lang.Object
+	{
+		internal Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
