@@ -36,11 +36,26 @@ namespace Android.Util
 
 namespace Org.Json
 {
+	/// <summary>A JSON object; the stand-in hands on to System.Text.Json.</summary>
 	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
 	public class JSONObject : Java.Lang.Object
 	{
+		readonly System.Text.Json.Nodes.JsonObject json;
+
+		public JSONObject ()
+		{
+			json = new System.Text.Json.Nodes.JsonObject ();
+		}
+
+		public JSONObject (string text)
+		{
+			json = System.Text.Json.Nodes.JsonNode.Parse (text).AsObject ();
+		}
+
 		protected JSONObject (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public override string ToString () => json.ToJsonString ();
 	}
 }
