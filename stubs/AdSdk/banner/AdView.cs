@@ -36,8 +36,4 @@ namespace net.galtevel.android.banner
 			Vm.Call (Vm.Obj (listener), ads++ == 0 ? "onReceivedAd" : "onSwitchedAd", ViewArg, new JValue (Vm.Ref (this)));
 		}
 	}
-
-	public class AdSize
-	{
-	}
 }

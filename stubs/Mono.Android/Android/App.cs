@@ -56,6 +56,28 @@ namespace Org.Json
 		{
 		}
 
+		public JSONObject Put (string name, string value)
+		{
+			if (value == null)
+				json.Remove (name);
+			else
+				json [name] = value;
+			return this;
+		}
+
+		public JSONObject Put (string name, bool value) { json [name] = value; return this; }
+		public JSONObject Put (string name, int value) { json [name] = value; return this; }
+		public JSONObject Put (string name, long value) { json [name] = value; return this; }
+
+		public bool Has (string name) => json.ContainsKey (name);
+
+		System.Text.Json.Nodes.JsonValue Value (string name) => json [name] as System.Text.Json.Nodes.JsonValue;
+
+		public string OptString (string name) => Value (name)?.ToString () ?? "";
+		public int OptInt (string name) => Value (name) is { } v && v.TryGetValue (out int i) ? i : 0;
+		public long OptLong (string name) => Value (name) is { } v && v.TryGetValue (out long l) ? l : 0;
+		public bool OptBoolean (string name) => Value (name) is { } v && v.TryGetValue (out bool b) && b;
+
 		public override string ToString () => json.ToJsonString ();
 	}
 }

@@ -19,6 +19,8 @@ namespace Android.Views
 
 		public Context Context { get; }
 
+		public int Id { get; set; }
+
 		[Register ("android/view/View$OnClickListener", DoNotGenerateAcw = true)]
 		public interface IOnClickListener : IJavaObject
 		{
@@ -36,6 +38,16 @@ namespace Android.Views
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		readonly System.Collections.Generic.List<View> children = new System.Collections.Generic.List<View> ();
+
+		public int ChildCount => children.Count;
+
+		public View GetChildAt (int index) => children [index];
+
+		public void AddView (View child) => children.Add (child);
+
+		public void RemoveView (View view) => children.Remove (view);
 	}
 }
 
