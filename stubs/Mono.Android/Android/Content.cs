@@ -45,9 +45,21 @@ namespace Android.Content
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public class Intent : Java.Lang.Object
 	{
+		readonly System.Collections.Generic.Dictionary<string, object> extras = new System.Collections.Generic.Dictionary<string, object> ();
+
+		public Intent ()
+		{
+		}
+
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public Intent PutExtra (string name, int value) { extras [name] = value; return this; }
+		public Intent PutExtra (string name, string value) { extras [name] = value; return this; }
+		public bool HasExtra (string name) => extras.ContainsKey (name);
+		public int GetIntExtra (string name, int defaultValue) => extras.TryGetValue (name, out var v) && v is int i ? i : defaultValue;
+		public string GetStringExtra (string name) => extras.TryGetValue (name, out var v) ? v as string : null;
 	}
 }
 
