@@ -49,13 +49,6 @@ namespace CreatorsSeason.Android
                 SeasonTools.SendErrMsg("UnhandledExceptionRaiser", args?.Exception);
             };
 
-            base.OnCreate(bundle);
-
-            AndroidEnvironment.UnhandledExceptionRaiser += (sender, args) =>
-            {
-                SeasonTools.SendErrMsg("UnhandledExceptionRaiser", args?.Exception);
-            };
-
             var g = new Game1();
 
             // this will create the views needed to show in this activity

@@ -15,6 +15,76 @@ namespace Android.App
 		protected Activity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		public Android.Views.Window Window { get; } = new Android.Views.Window ();
+
+		public virtual void SetContentView (Android.Views.View view) => Window.DecorView = view;
+
+		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState) { }
+		protected virtual void OnStart () { }
+		protected virtual void OnResume () { }
+		protected virtual void OnPause () { }
+		protected virtual void OnDestroy () { }
+		public virtual void OnConfigurationChanged (Android.Content.Res.Configuration newConfig) { }
+		protected virtual void OnActivityResult (int requestCode, Result resultCode, Android.Content.Intent data) { }
+	}
+
+	public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+
+	/// <summary>Declares an activity, as the manifest would: the device reads it.</summary>
+	[AttributeUsage (AttributeTargets.Class)]
+	public sealed class ActivityAttribute : Attribute
+	{
+		public string Label { get; set; }
+		public bool MainLauncher { get; set; }
+		public string Icon { get; set; }
+		public string Theme { get; set; }
+		public bool AlwaysRetainTaskState { get; set; }
+		public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
+		public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
+		public bool HardwareAccelerated { get; set; }
+	}
+}
+
+namespace Android.OS
+{
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public sealed class Bundle : Java.Lang.Object
+	{
+	}
+}
+
+namespace Android.Content.Res
+{
+	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
+	public class Configuration : Java.Lang.Object
+	{
+	}
+}
+
+namespace Android.Runtime
+{
+	public class RaiseThrowableEventArgs : EventArgs
+	{
+		public RaiseThrowableEventArgs (Exception e) { Exception = e; }
+		public Exception Exception { get; }
+		public bool Handled { get; set; }
+	}
+
+	public static class AndroidEnvironment
+	{
+		public static event EventHandler<RaiseThrowableEventArgs> UnhandledExceptionRaiser;
+
+		/// <summary>The device raises an unhandled exception; true when a handler marked it handled.</summary>
+		internal static bool Raise (Exception e)
+		{
+			var args = new RaiseThrowableEventArgs (e);
+			UnhandledExceptionRaiser?.Invoke (null, args);
+			return args.Handled;
+		}
+
+		/// <summary>A new process: no handlers yet.</summary>
+		internal static void Reset () => UnhandledExceptionRaiser = null;
 	}
 }
 

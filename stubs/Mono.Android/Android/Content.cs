@@ -66,4 +66,9 @@ namespace Android.Content
 namespace Android.Content.PM
 {
 	public enum Permission { Denied = -1, Granted = 0 }
+
+	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
+
+	[Flags]
+	public enum ConfigChanges { Keyboard = 0x10, KeyboardHidden = 0x20, Orientation = 0x80, ScreenSize = 0x400 }
 }

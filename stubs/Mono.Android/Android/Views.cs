@@ -28,6 +28,24 @@ namespace Android.Views
 		}
 	}
 
+	[Flags]
+	public enum WindowManagerFlags { KeepScreenOn = 0x80, Fullscreen = 0x400 }
+
+	public class WindowManagerLayoutParams
+	{
+		public WindowManagerFlags Flags { get; set; }
+	}
+
+	/// <summary>An activity's window: its flags and the view it shows.</summary>
+	public class Window
+	{
+		public WindowManagerLayoutParams Attributes { get; } = new WindowManagerLayoutParams ();
+
+		public View DecorView { get; internal set; }
+
+		public void AddFlags (WindowManagerFlags flags) => Attributes.Flags |= flags;
+	}
+
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public class ViewGroup : View
 	{
