@@ -48,7 +48,9 @@ namespace CreatorsSeason.Tests
 				Assert.Same (GameManager.Session.Game.Services.GetService (typeof (View)), activity.Window.DecorView);
 				Assert.Same (activity, activity.Window.DecorView.Context);
 				Assert.True (GameManager.Session.InitReady);
-				Assert.True (SpotManager.GetInstance (activity).CheckSpotAdConfig ());
+				var spots = SpotManager.GetInstance (activity);
+				Assert.True (spots.CheckSpotAdConfig ());
+				Assert.Equal (SpotManager.OrientationLandscape, global::Android.Runtime.JavaHeap.Fields (global::Android.Runtime.JavaHeap.Target (spots.Handle)) ["spotOrientation"]);
 			});
 		}
 

@@ -18,7 +18,7 @@ namespace net.galtevel.android.offers
 		static bool shareTaskOpenToast;
 		readonly IntPtr context;
 		bool launched, usingServerCallBack;
-		string customUserId, wxAppId;
+		string customUserId;
 		object wallListener;
 
 		OffersManager (IntPtr context)
@@ -119,8 +119,9 @@ namespace net.galtevel.android.offers
 
 		public bool registerToWx (IntPtr appId)
 		{
-			wxAppId = Vm.Str (appId);
-			return !string.IsNullOrEmpty (wxAppId);
+			string id = Vm.Str (appId);
+			Vm.Fields (this) ["wxAppId"] = id;
+			return !string.IsNullOrEmpty (id);
 		}
 	}
 }

@@ -11,8 +11,8 @@ namespace net.galtevel.android.spot
 		readonly IntPtr context;
 		readonly object target;
 		View view;
-		object listener, intent;
-		bool reciprocal, jumpWhenFail, closeHidden, jumpStopped, shown;
+		object listener;
+		bool reciprocal, shown;
 
 		public SplashView (IntPtr context, IntPtr target)
 		{
@@ -24,10 +24,10 @@ namespace net.galtevel.android.spot
 		public void setShowReciprocal (bool value) => reciprocal = value;
 		public IntPtr getSpotListener () => Vm.Ref (listener);
 		public void setSpotListener (IntPtr value) => listener = Vm.Obj (value);
-		public void setIntent (IntPtr value) => intent = Vm.Obj (value);
-		public void setIsJumpTargetWhenFail (bool value) => jumpWhenFail = value;
-		public void hideCloseBtn (bool value) => closeHidden = value;
-		public void stopJumpIntent () => jumpStopped = true;
+		public void setIntent (IntPtr value) => Vm.Fields (this) ["intent"] = Vm.Obj (value);
+		public void setIsJumpTargetWhenFail (bool value) => Vm.Fields (this) ["isJumpTargetWhenFail"] = value;
+		public void hideCloseBtn (bool value) => Vm.Fields (this) ["hideCloseBtn"] = value;
+		public void stopJumpIntent () => Vm.Fields (this) ["isJumpTargetWhenFail"] = false;
 
 		public bool checkSplashShow () => SpotManager.Instance (context).Loaded;
 

@@ -1,6 +1,6 @@
 // Stand-in for the ad SDK's net.galtevel.android.spot.SpotManager: no server, no real ads. One manager
 // per app; a spot ad is shown only after a load, clicked and closed only while shown; the splash
-// being shown is kept in field "n". Settings are read back as set.
+// being shown is kept in field "n"; settings are read back as set, or kept in the field table.
 using System;
 using Android.Runtime;
 using AdSdk;
@@ -14,8 +14,6 @@ namespace net.galtevel.android.spot
 		bool loaded, shown;
 		object listener;
 		long timeout;
-		int orientation, animation, splashTimeout;
-		bool loading;
 
 		static SpotManager ()
 		{
@@ -38,10 +36,10 @@ namespace net.galtevel.android.spot
 
 		public long getSpotTimeout () => timeout;
 		public void setSpotTimeout (long value) => timeout = value;
-		public void setSpotOrientation (int value) => orientation = value;
-		public void setAnimationType (int value) => animation = value;
-		public void setLoading (bool value) => loading = value;
-		public void setSplashTimeoutTime (int value) => splashTimeout = value;
+		public void setSpotOrientation (int value) => Vm.Fields (this) ["spotOrientation"] = value;
+		public void setAnimationType (int value) => Vm.Fields (this) ["animationType"] = value;
+		public void setLoading (bool value) => Vm.Fields (this) ["loading"] = value;
+		public void setSplashTimeoutTime (int value) => Vm.Fields (this) ["splashTimeoutTime"] = value;
 
 		public void loadSpotAds () => loaded = true;
 
