@@ -1,5 +1,6 @@
-// Stand-in for Android's android.app.Activity, android.util.Log and org.json.JSONObject: only the
-// members the project calls. Log writes "E/tag: message" lines to standard output, the logcat here.
+// Stand-in for Android's activity and its lifecycle (android.app, android.os.Bundle, the runtime's
+// unhandled-exception event), android.util.Log and org.json.JSONObject: only the members the project
+// calls. Log writes "E/tag: message" lines to standard output, the logcat here.
 using System;
 using Android.Runtime;
 

@@ -1,5 +1,6 @@
-// Stand-in for Android's android.content types: a Context answers from the app's AndroidManifest.xml
-// in the app's folder (its package and the permissions it asks for); with none it holds none.
+// Stand-in for Android's android.content types (Context, Intent and its extras, the manifest's enums):
+// a Context answers from the app's AndroidManifest.xml in the app's folder (its package and the
+// permissions it asks for); with none it holds none.
 using System;
 using System.IO;
 using System.Linq;

@@ -1,4 +1,4 @@
-// Stand-in for Android's views and widgets: plain managed peers, with only the members the project calls.
+// Stand-in for Android's window, views and widgets: plain managed peers, with only the members the project calls.
 using System;
 using Android.Content;
 using Android.Runtime;
