@@ -45,6 +45,11 @@ namespace CreatorsSeason.Tests
 			Assert.False (manager.OnStop ());
 			Assert.Equal (new [] { "failed", "success", "click False", "closed" }, listener.Calls);
 
+			manager.SetSpotOrientation (SpotManager.OrientationLandscape);
+			manager.SetAnimationType (SpotManager.AnimAdvance);
+			manager.SetLoading (true);
+			manager.SetSplashTimeoutTime (3000);
+			manager.CacheNextAd (SpotManager.NormalSpot);
 			manager.SpotTimeout = 8000;
 			Assert.Equal (8000, manager.SpotTimeout);
 			SpotManager.AnimNone = 5;
@@ -86,10 +91,23 @@ namespace CreatorsSeason.Tests
 			splash.Run ();
 			Assert.Equal (new [] { "failed True", "success True", "click True", "closed True" }, seen);
 
+			splash.ShowFail ();
+			Assert.Equal ("failed True", seen [^1]);
+
 			Assert.Same (activity, splash.GetSplashView ().Context);
 			splash.ShowReciprocal = true;
 			Assert.True (splash.ShowReciprocal);
+			splash.SetIntent (new global::Android.Content.Intent ());
+			splash.SetIsJumpTargetWhenFail (true);
+			splash.HideCloseBtn (true);
+			splash.StopJumpIntent ();
+			Assert.Null (SplashView.CloseBtnBitmap);
 			Assert.IsAssignableFrom<ISpotDialogListener> (splash.SpotListener);
+
+			var listener = new Recorder ();
+			manager.ShowSplashSpotAds (activity, splash, listener);
+			manager.ShowSplashSpotAds (activity, Java.Lang.Class.FromType (typeof (Activity)));
+			Assert.Equal (new [] { "success" }, listener.Calls);
 		}
 	}
 }

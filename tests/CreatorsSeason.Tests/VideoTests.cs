@@ -79,6 +79,7 @@ namespace CreatorsSeason.Tests
 				model.ApkDownloadProgressUpdate += (s, e) => seen.Add ($"progress {e.P0} {e.P1} {e.P2} {e.P3}");
 				model.ApkDownloadSuccess += (s, e) => seen.Add ("success");
 				model.ApkDownloadFail += (s, e) => seen.Add ("fail");
+				Assert.NotNull (model.DownloadListener);
 				model.ParserData (new JSONObject ("{\"spath\":\"" + apk + "\"}"), "k");
 				Assert.Equal (new [] { "start True", "progress 10 5 50 5", "progress 10 10 100 5", "success" }, seen);
 				Assert.True (model.IsDownloadComplete);
