@@ -87,10 +87,13 @@ namespace Android.Runtime
 			if (appAssemblies == null) {
 				var loaded = AppDomain.CurrentDomain.GetAssemblies ().ToList ();
 				foreach (var file in Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
-					var an = AssemblyName.GetAssemblyName (file);
-					if (loaded.Any (a => a.GetName ().Name == an.Name))
-						continue;
-					try { loaded.Add (Assembly.Load (an)); } catch (Exception) { }
+					try {
+						var an = AssemblyName.GetAssemblyName (file);
+						if (!loaded.Any (a => a.GetName ().Name == an.Name))
+							loaded.Add (Assembly.Load (an));
+					} catch (Exception) {
+						// not a managed assembly: no classes in it
+					}
 				}
 				appAssemblies = loaded.ToArray ();
 			}
