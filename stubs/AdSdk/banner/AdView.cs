@@ -25,15 +25,16 @@ namespace net.galtevel.android.banner
 
 		public void setAdListener (IntPtr listener)
 		{
-			Vm.Fields (this) ["a"] = Vm.Obj (listener);
-			if (listener == IntPtr.Zero)
+			var l = Vm.Obj (listener);
+			Vm.Fields (this) ["a"] = l;
+			if (l == null)
 				return;
 			if (!BannerManager.checkBannerAdConfig (context)) {
-				Vm.Call (Vm.Obj (listener), "onFailedToReceivedAd", ViewArg, new JValue (Vm.Ref (this)));
+				Vm.Call (l, "onFailedToReceivedAd", ViewArg, new JValue (Vm.Ref (this)));
 				return;
 			}
 			BannerManager.shown++;
-			Vm.Call (Vm.Obj (listener), ads++ == 0 ? "onReceivedAd" : "onSwitchedAd", ViewArg, new JValue (Vm.Ref (this)));
+			Vm.Call (l, ads++ == 0 ? "onReceivedAd" : "onSwitchedAd", ViewArg, new JValue (Vm.Ref (this)));
 		}
 	}
 }

@@ -76,6 +76,8 @@ namespace net.galtevel.android.offers
 
 		void Dialog (string wall, IntPtr listener, object width, object height)
 		{
+			if (!launched)
+				return;
 			Open (wall, IntPtr.Zero);
 			var fields = Vm.Fields (this);
 			fields ["dialogWidth"] = width;

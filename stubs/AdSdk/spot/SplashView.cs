@@ -9,7 +9,6 @@ namespace net.galtevel.android.spot
 	public class SplashView
 	{
 		readonly IntPtr context;
-		readonly object target;
 		View view;
 		object listener;
 		bool reciprocal, shown;
@@ -17,7 +16,7 @@ namespace net.galtevel.android.spot
 		public SplashView (IntPtr context, IntPtr target)
 		{
 			this.context = context;
-			this.target = Vm.Obj (target);
+			Vm.Fields (this) ["target"] = Vm.Obj (target);
 		}
 
 		public bool isShowReciprocal () => reciprocal;

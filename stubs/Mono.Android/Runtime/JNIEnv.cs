@@ -12,7 +12,7 @@ using System.Runtime.ExceptionServices;
 namespace Android.Runtime
 {
 	/// <summary>A Java class: its JNI name, and the stand-in type that implements it, if any.</summary>
-	public sealed class JavaClass
+	internal sealed class JavaClass
 	{
 		internal JavaClass (string name, Type standIn) { Name = name; StandIn = standIn; }
 		public string Name { get; }
