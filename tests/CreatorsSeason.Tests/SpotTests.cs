@@ -95,6 +95,8 @@ namespace CreatorsSeason.Tests
 			Assert.Equal ("failed True", seen [^1]);
 
 			Assert.Same (activity, splash.GetSplashView ().Context);
+			Assert.Same (activity, splash.SplashImage.Context);
+			Assert.Same (splash.SplashImage, splash.SplashImage);
 			splash.ShowReciprocal = true;
 			Assert.True (splash.ShowReciprocal);
 			splash.SetIntent (new global::Android.Content.Intent ());

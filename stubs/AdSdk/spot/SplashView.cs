@@ -1,5 +1,5 @@
 // Stand-in for the ad SDK's net.galtevel.android.spot.SplashView: a splash shows when spot ads are
-// loaded and fails otherwise; its view is a View of the context; run() is its timer running out.
+// loaded and fails otherwise; its view and its image are Views of the context; run() is its timer running out.
 using System;
 using Android.Views;
 using AdSdk;
@@ -9,7 +9,7 @@ namespace net.galtevel.android.spot
 	public class SplashView
 	{
 		readonly IntPtr context;
-		View view;
+		View view, image;
 		object listener;
 		bool reciprocal, shown;
 
@@ -31,6 +31,7 @@ namespace net.galtevel.android.spot
 		public bool checkSplashShow () => SpotManager.Instance (context).Loaded;
 
 		public IntPtr getSplashView () => Vm.Ref (view ??= new View ((Android.Content.Context) Vm.Obj (context)));
+		public IntPtr getSplashImage () => Vm.Ref (image ??= new View ((Android.Content.Context) Vm.Obj (context)));
 
 		public bool showSplash (IntPtr json)
 		{
