@@ -30,6 +30,8 @@ namespace CreatorsSeason.Android
         private const string AD_UNIT_ID    = "YOUR_AD_UNIT_ID";
         private const string TEST_DEVICE_ID = "YOUR_TEST_DEVICE_ID";
 
+        private EventHandler<RaiseThrowableEventArgs> unhandledExceptionReporter;
+
         protected override void OnCreate(global::Android.OS.Bundle bundle)
         {// 全螢幕
             // Window flags are set before the content view is attached, so the game surface starts
@@ -44,7 +46,7 @@ namespace CreatorsSeason.Android
             InAppPaymentBase.Current.InitService();
             base.OnCreate(bundle);
 
-            AndroidEnvironment.UnhandledExceptionRaiser += (sender, args) =>
+            AndroidEnvironment.UnhandledExceptionRaiser += unhandledExceptionReporter = (sender, args) =>
             {
                 SeasonTools.SendErrMsg("UnhandledExceptionRaiser", args?.Exception);
             };
@@ -81,9 +83,10 @@ namespace CreatorsSeason.Android
         }
         protected override void OnDestroy()
         {
-            // Detach the purchase observer and end ads before base.OnDestroy tears the activity
-            // down.
+            // Detach the purchase observer and this activity's crash reporter and end ads before
+            // base.OnDestroy tears the activity down.
             InAppPayment.RemoveObserver();
+            AndroidEnvironment.UnhandledExceptionRaiser -= unhandledExceptionReporter;
             SeasonBase.Current.EndShowAd();
 
             base.OnDestroy();
