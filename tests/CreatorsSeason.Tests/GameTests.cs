@@ -12,7 +12,7 @@ using Xunit;
 
 namespace CreatorsSeason.Tests
 {
-	/// <summary>The game's jobs, driven the way the device drives MainActivity.</summary>
+	/// <summary>What the game does, driven the way the device drives MainActivity.</summary>
 	public class GameTests
 	{
 		/// <summary>Runs a scenario on a launched device; returns what the device and the app's log printed.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Runtime.JNIEnv and the Java VM behind it (see shared/DESIGN.md):
+// Stand-in for Mono.Android's Android.Runtime.JNIEnv and the Java VM behind it:
 // classes found by JNI name among the app's assemblies, field tables, calls by name and signature into
 // SDK stand-in classes, and calls on managed peers through their [Register] connectors.
 using System;
