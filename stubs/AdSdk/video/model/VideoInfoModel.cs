@@ -28,7 +28,9 @@ namespace net.galtevel.android.video.model
 		public IntPtr getDownloadListener () => Vm.Ref (listener);
 		public void setDownloadListener (IntPtr value) => listener = Vm.Obj (value);
 
-		public IntPtr getAdInfoData ()
+		public IntPtr getAdInfoData () => Vm.Ref (AdInfoData ());
+
+		JSONObject AdInfoData ()
 		{
 			var fields = Vm.Fields (this);
 			var json = new JSONObject ();
@@ -37,7 +39,7 @@ namespace net.galtevel.android.video.model
 			json.Put ("adNum", fields.TryGetValue ("adNum", out var n) ? (int) n : 0);
 			json.Put ("isDownloadComplete", fields.TryGetValue ("isDownloadComplete", out var c) && (bool) c);
 			json.Put ("validCacheTime_ms", validCacheTime);
-			return Vm.Ref (json);
+			return json;
 		}
 
 		public void parserData (IntPtr json, IntPtr key)
@@ -58,7 +60,7 @@ namespace net.galtevel.android.video.model
 			validCacheTime = json.OptLong ("validCacheTime_ms");
 		}
 
-		public IntPtr serialize () => Vm.Ref (((JSONObject) Vm.Obj (getAdInfoData ())).ToString ());
+		public IntPtr serialize () => Vm.Ref (AdInfoData ().ToString ());
 
 		public bool deserialize (IntPtr text)
 		{
